@@ -19,38 +19,38 @@ namespace Unity.VisualScripting.Generated.Aot
             // method name. The equality, inequality and bool operators are declared on
             // UnityEngine.Object, so this is the method a graph reaches for every derived
             // component.
-            Object f = default;
-            Object g = default;
+            Object arg0 = default;
+            Object arg1 = default;
             // The discard makes the compiler emit a real call to the == operator, so the operator
             // is referenced and kept. With both locals defaulted to null, Unity's overload
             // compares them as equal.
-            _ = f == g;
+            _ = arg0 == arg1;
             // Naming this closed generic type in compiled code makes the ahead-of-time compiler
             // generate its instantiation for two Object arguments and a bool result. Graphs cannot
             // create that instantiation at runtime on platforms without JIT. The null constructor
             // argument only has to satisfy the signature.
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
             // This call with explicit arguments references the typed Invoke entry point for this
             // instantiation.
-            c5.Invoke(null, f, g);
+            invoker2.Invoke(null, arg0, arg1);
             // This argument-less call references the other Invoke overload. Keep both calls, so
             // neither entry point is stripped from the generated instantiation.
-            c5.Invoke(null);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_SpatialTracking_TrackedPoseDriver_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
+            Object arg0 = default;
+            Object arg1 = default;
             // This keeps the != operator the same way == is kept in the equality stub. Each
             // operator is a separate method, so each needs its own reference.
-            _ = f != g;
+            _ = arg0 != arg1;
             // Inequality shares the equality invoker's generic shape, two Object arguments and a
             // bool result. The instantiation is referenced again here so this stub stays
             // self-contained.
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// The bool conversion is declared on UnityEngine.Object, so this stub keeps the same
@@ -59,18 +59,18 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Experimental_XR_Interaction_BasePoseProvider_op_Implicit()
         {
-            Object f = default;
+            Object arg0 = default;
             // The explicit cast calls UnityEngine.Object's implicit bool operator. This is what a
             // graph uses as an "is alive" test. A null or destroyed object converts to false.
-            _ = (bool)f;
+            _ = (bool)arg0;
             // The bool conversion takes one argument, so it needs the single-argument
             // instantiation of the invoker and not the two-argument one.
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
             // This references the typed single-argument Invoke for the bool conversion.
-            c4.Invoke(null, f);
+            invoker1.Invoke(null, arg0);
             // This references the argument-less Invoke overload of the single-argument
             // instantiation.
-            c4.Invoke(null);
+            invoker1.Invoke(null);
         }
         /// <summary>
         /// The equality stub for the pose provider has the same shape as the tracked pose driver's.
@@ -79,22 +79,22 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Experimental_XR_Interaction_BasePoseProvider_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Experimental_XR_Interaction_BasePoseProvider_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// From here on the stubs cover UI components. Each component gets the bool conversion,
@@ -104,35 +104,35 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Button_op_Implicit()
         {
-            Object f = default;
+            Object arg0 = default;
             // Casting to bool is required. Assigning the object to the discard would not call the
             // conversion operator.
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Button_op_Equality()
         {
-            Object f = default;
-            Object g = default;
+            Object arg0 = default;
+            Object arg1 = default;
             // Button inherits == from UnityEngine.Object, so the operator referenced here is the
             // base one.
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Button_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// The Dropdown stubs repeat the three-operator pattern. Removing any one of them lets the
@@ -141,31 +141,31 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Dropdown_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Dropdown_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Dropdown_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// Graphic is a base type of other UI types covered below. It still gets its own stubs,
@@ -174,31 +174,31 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Graphic_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Graphic_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Graphic_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// The GraphicRaycaster bool conversion uses the same single-argument invoker shape as the
@@ -207,31 +207,31 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// The Image stubs keep the base operators that Image inherits.
@@ -239,31 +239,31 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Image_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Image_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Image_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// The InputField stubs follow the same three-operator pattern.
@@ -271,31 +271,31 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_InputField_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_InputField_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_InputField_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// Layout fitters such as AspectRatioFitter, CanvasScaler and ContentSizeFitter each get
@@ -304,89 +304,89 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// Both the layout group base types and their concrete subtypes are listed. Each name a
@@ -395,60 +395,60 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// HorizontalOrVerticalLayoutGroup is covered separately from its horizontal and vertical
@@ -457,60 +457,60 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_LayoutElement_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_LayoutElement_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_LayoutElement_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// LayoutGroup is listed alongside its subtypes for the same reason.
@@ -518,60 +518,60 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_LayoutGroup_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_LayoutGroup_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_LayoutGroup_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// The Mask stubs keep the same operator trio.
@@ -579,31 +579,31 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// MaskableGraphic gets its own stubs as well as the Graphic types around it.
@@ -611,31 +611,31 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Equality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f == g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Inequality()
         {
-            Object f = default;
-            Object g = default;
-            _ = f != g;
-            var c5 = new StaticFunctionInvoker<Object,Object, bool>(null);
-            c5.Invoke(null, f, g);
-            c5.Invoke(null);
+            Object arg0 = default;
+            Object arg1 = default;
+            _ = arg0 != arg1;
+            var invoker2 = new StaticFunctionInvoker<Object,Object, bool>(null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         /// <summary>
         /// Only the bool conversion stub is shown for RawImage. It keeps the single-argument
@@ -644,11 +644,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Implicit()
         {
-            Object f = default;
-            _ = (bool)f;
-            var c4 = new StaticFunctionInvoker<Object, bool>(null);
-            c4.Invoke(null, f);
-            c4.Invoke(null);
+            Object arg0 = default;
+            _ = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
         }
     }
 }
