@@ -19,8 +19,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// call with these static types.
 			global::UnityEngine.Object arg1 = default;
 			// Object's equality also treats a destroyed object as equal to null. With both
-			// operands left at default, as here, ret0 is true.
-			var ret0 = arg0 == arg1;
+			// operands left at default, as here, the result is true.
+			_ = arg0 == arg1;
 			// Passing default leaves the invoker with no target method. It is built only so that
 			// this exact generic instantiation (two Object operands and a bool result) gets
 			// compiled ahead of time, because graphs call the operator through it at run time.
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
 			// This is the negation of the equality check, so two null operands give false.
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -59,8 +59,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			// The bool conversion is false for null or a destroyed object and true otherwise. arg0
-			// is null here, so ret0 is false.
-			var ret0 = (bool)arg0;
+			// is null here, so the result is false.
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			// Both Invoke overloads are referenced here too, for the same reason as in the
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Scrollbar_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -109,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ScrollRect_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Selectable_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -181,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -205,7 +205,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Slider_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -241,7 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Text_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -263,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Toggle_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -287,7 +287,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -298,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ToggleGroup_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -369,7 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Outline_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -393,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -417,7 +417,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -428,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -452,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Shadow_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -463,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -498,7 +498,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -509,7 +509,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -522,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -533,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -544,7 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -558,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -569,7 +569,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -604,7 +604,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -615,7 +615,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -628,7 +628,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -639,7 +639,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -650,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -663,7 +663,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
@@ -674,7 +674,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -685,7 +685,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = default;
 			global::UnityEngine.Object arg1 = default;
-			var ret0 = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker2 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, System.Boolean>(default);
 			invoker2.Invoke(default, arg0, arg1);
 			invoker2.Invoke(null);
@@ -699,7 +699,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
 		{
 			global::UnityEngine.Object arg0 = default;
-			var ret0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker1 = new StaticFunctionInvoker<global::UnityEngine.Object, System.Boolean>(default);
 			invoker1.Invoke(default, arg0);
 			invoker1.Invoke(null);
